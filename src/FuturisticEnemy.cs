@@ -1,0 +1,5 @@
+using UnityEngine;
+public class FuturisticEnemy : MonoBehaviour {
+	public string gitSec;
+	public Transform oldpos;
+}
